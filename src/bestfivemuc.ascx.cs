@@ -130,10 +130,9 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
         {
             if (objScripColl1[0].StrikePrice.Length > 0)
             {
-                // Stored strike prices are in hundredths. Integer division drops the remainder
-                // before formatting, so "12550" becomes 125 and then "125.00".
-                int iStrikePrice = Convert.ToInt32(objScripColl1[0].StrikePrice) / 100;
-                strStrikePrice = iStrikePrice.ToString("F2");
+                // Stored strike prices are in hundredths, so "12550" becomes "125.50".
+                double dStrikePrice = Convert.ToDouble(objScripColl1[0].StrikePrice) / 100;
+                strStrikePrice = dStrikePrice.ToString("F2");
             }
             else
             {
