@@ -1,0 +1,61 @@
+-- Scrip master: one row a scrip. StrikePrice is in hundredths.
+CREATE TABLE ScripMaster (
+    TokenNo INTEGER NOT NULL,
+    MarketSegmentId INTEGER NOT NULL,
+    ExchangeName TEXT NOT NULL DEFAULT '',
+    InstrumentName TEXT NOT NULL DEFAULT '',
+    Symbol TEXT NOT NULL DEFAULT '',
+    Series TEXT NOT NULL DEFAULT '',
+    ExpiryDate TEXT NOT NULL DEFAULT '',
+    StrikePrice TEXT NOT NULL DEFAULT '',
+    OptionType TEXT NOT NULL DEFAULT '',
+    GlobalScrip INTEGER NOT NULL DEFAULT 0,
+    PRIMARY KEY (MarketSegmentId, TokenNo)
+);
+
+-- Market picture: one row a scrip. Prices are in the feed's smallest unit (nDecimalLocator to
+-- the rupee), times in seconds since 1 January 1970, 0 for none; a negative depth price marks an
+-- empty level.
+CREATE TABLE MarketPicture (
+    nMarketSegmentId INTEGER NOT NULL,
+    nToken INTEGER NOT NULL,
+    nDecimalLocator INTEGER NOT NULL DEFAULT 100,
+    nLastTradedPrice INTEGER NOT NULL DEFAULT 0,
+    nLastTradedQuantity INTEGER NOT NULL DEFAULT 0,
+    nLastTradedTime INTEGER NOT NULL DEFAULT 0,
+    nLastUpdateTime INTEGER NOT NULL DEFAULT 0,
+    nAvgTradedPrice INTEGER NOT NULL DEFAULT 0,
+    nTotalQuantityTraded INTEGER NOT NULL DEFAULT 0,
+    nTotalBuyQuantity INTEGER NOT NULL DEFAULT 0,
+    nTotalSellQuantity INTEGER NOT NULL DEFAULT 0,
+    nOpen INTEGER NOT NULL DEFAULT 0,
+    nHigh INTEGER NOT NULL DEFAULT 0,
+    nLow INTEGER NOT NULL DEFAULT 0,
+    nClose INTEGER NOT NULL DEFAULT 0,
+    nLifeTimeHigh INTEGER NOT NULL DEFAULT 0,
+    nLifeTimeLow INTEGER NOT NULL DEFAULT 0,
+    nOpenInterest INTEGER NOT NULL DEFAULT 0,
+    pDPR TEXT NOT NULL DEFAULT '',
+    pTER TEXT NOT NULL DEFAULT '',
+    nBestFiveBuyPrice1 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveBuyPrice2 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveBuyPrice3 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveBuyPrice4 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveBuyPrice5 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveBuyQuantity1 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveBuyQuantity2 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveBuyQuantity3 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveBuyQuantity4 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveBuyQuantity5 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveSellPrice1 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveSellPrice2 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveSellPrice3 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveSellPrice4 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveSellPrice5 INTEGER NOT NULL DEFAULT -1,
+    nBestFiveSellQuantity1 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveSellQuantity2 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveSellQuantity3 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveSellQuantity4 INTEGER NOT NULL DEFAULT 0,
+    nBestFiveSellQuantity5 INTEGER NOT NULL DEFAULT 0,
+    PRIMARY KEY (nMarketSegmentId, nToken)
+);
