@@ -51,7 +51,8 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
             {
                 strLBSDateTime = dsGetLBSDateTime.Tables[0].Rows[0]["FinalDateTime"].ToString();
             }
-            DateTime dtLBSdateTime = Convert.ToDateTime(strLBSDateTime);
+            // With no server time the local time is used, so the offset is zero.
+            DateTime dtLBSdateTime = strLBSDateTime.Length > 0 ? Convert.ToDateTime(strLBSDateTime) : System.DateTime.Now;
             DateTime dt = System.DateTime.Now;
             string sec = dt.ToString();
             TimeSpan ts = dtLBSdateTime - System.DateTime.Now;
