@@ -17,10 +17,8 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
     {
         get
         {
-            System.Web.Profile.DefaultProfile prof = new System.Web.Profile.DefaultProfile();
             // The cast assumes the site's profile provider supplies a DefaultProfile instance.
-            prof = (System.Web.Profile.DefaultProfile)Context.Profile;
-            return prof;
+            return (System.Web.Profile.DefaultProfile)Context.Profile;
         }
     }
 
@@ -45,16 +43,13 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
             string strMemberConnectionString = SessionManager.GetLoggedinUser.UserInfo.OCProfileDBConString;
             string strClientCodeInternal = SessionManager.GetLoggedinUser.UserCode.ToString();
 
-            DataSet dsGetLBSDateTime = new DataSet();
-            dsGetLBSDateTime = CommonMethods.GetLBSOCDateTime(strMemberConnectionString, strClientCodeInternal);
+            DataSet dsGetLBSDateTime = CommonMethods.GetLBSOCDateTime(strMemberConnectionString, strClientCodeInternal);
             if (dsGetLBSDateTime.Tables[0].Rows.Count > 0)
             {
                 strLBSDateTime = dsGetLBSDateTime.Tables[0].Rows[0]["FinalDateTime"].ToString();
             }
             // With no server time the local time is used, so the offset is zero.
             DateTime dtLBSdateTime = strLBSDateTime.Length > 0 ? Convert.ToDateTime(strLBSDateTime) : System.DateTime.Now;
-            DateTime dt = System.DateTime.Now;
-            string sec = dt.ToString();
             TimeSpan ts = dtLBSdateTime - System.DateTime.Now;
             // A server time ahead of local time gives a positive offset. For example, a server
             // time of 10:00:30 read at a local 10:00:00 stores 30.
@@ -96,7 +91,7 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
     {
         // The buy and sell yield sections are shown only for market segment "37" and hidden for
         // every other segment.
-        if (strMktSegmentId == 37.ToString())
+        if (strMktSegmentId == "37")
         {
             divBYield.Visible = true;
             divSYield.Visible = true;
@@ -126,7 +121,7 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
         bool IsAllowed = true;
         string strGlobalScrip = "";
         //Getting the symbol name and expiry date and set it in the static controls
-        Collection<Scrip> objScripColl1= FT.TradingBL.Scrip.GetLookupFromDb(SessionManager.GetLoggedinUser.UserInfo.OMConString, objScrip); ;
+        Collection<Scrip> objScripColl1= Scrip.GetLookupFromDb(SessionManager.GetLoggedinUser.UserInfo.OMConString, objScrip);
         if (objScripColl1 != null && objScripColl1.Count > 0)
         {
             if (objScripColl1[0].StrikePrice.Length > 0)
@@ -396,7 +391,7 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
 
                 // The open interest row is changed only on mobile devices, and only for the listed
                 // segments. Elsewhere it keeps whatever display style the markup gives it.
-                if (Utility.IsMobileDevice() == true)
+                if (Utility.IsMobileDevice())
                 {
 
 
