@@ -49,8 +49,8 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
                 strLBSDateTime = dsGetLBSDateTime.Tables[0].Rows[0]["FinalDateTime"].ToString();
             }
             // With no server time the local time is used, so the offset is zero.
-            DateTime dtLBSdateTime = strLBSDateTime.Length > 0 ? Convert.ToDateTime(strLBSDateTime) : System.DateTime.Now;
-            TimeSpan ts = dtLBSdateTime - System.DateTime.Now;
+            DateTime dtLBSDateTime = strLBSDateTime.Length > 0 ? Convert.ToDateTime(strLBSDateTime) : System.DateTime.Now;
+            TimeSpan ts = dtLBSDateTime - System.DateTime.Now;
             // A server time ahead of local time gives a positive offset. For example, a server
             // time of 10:00:30 read at a local 10:00:00 stores 30.
             System.Web.HttpContext.Current.Session["ManagerDateTime"] = ts.TotalSeconds;
@@ -86,7 +86,7 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
     #endregion
 
     //To Pass the Force Allow Flag and mkt_segment to hide Buy Yield
-    #region "public void HideYield()"
+    #region "public void HideYield(string strMktSegmentId)"
     public void HideYield(string strMktSegmentId)
     {
         // The buy and sell yield sections are shown only for market segment "37" and hidden for
@@ -121,73 +121,71 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
         bool IsAllowed = true;
         string strGlobalScrip = "";
         //Getting the symbol name and expiry date and set it in the static controls
-        Collection<Scrip> objScripColl1= Scrip.GetLookupFromDb(SessionManager.GetLoggedinUser.UserInfo.OMConString, objScrip);
-        if (objScripColl1 != null && objScripColl1.Count > 0)
+        Collection<Scrip> objScripColl = Scrip.GetLookupFromDb(SessionManager.GetLoggedinUser.UserInfo.OMConString, objScrip);
+        if (objScripColl != null && objScripColl.Count > 0)
         {
-            if (objScripColl1[0].StrikePrice.Length > 0)
+            if (objScripColl[0].StrikePrice.Length > 0)
             {
                 // Stored strike prices are in hundredths, so "12550" becomes "125.50".
-                double dStrikePrice = Convert.ToDouble(objScripColl1[0].StrikePrice) / 100;
+                double dStrikePrice = Convert.ToDouble(objScripColl[0].StrikePrice) / 100;
                 strStrikePrice = dStrikePrice.ToString("F2");
             }
             else
             {
                 strStrikePrice ="";
             }
-            strGlobalScrip = Convert.ToString(objScripColl1[0].GlobalScrip);
+            strGlobalScrip = Convert.ToString(objScripColl[0].GlobalScrip);
             // Empty parts leave runs of spaces inside the description; only the ends are trimmed.
-            string str = objScripColl1[0].ExchangeName + " " + objScripColl1[0].InstrumentName + " " + objScripColl1[0].Symbol + " " + objScripColl1[0].Series + " " + objScripColl1[0].ExpiryDate + " " + strStrikePrice + "  " + objScripColl1[0].OptionType;
-            SetScripDesc(str.Trim());
+            string strScripDesc = objScripColl[0].ExchangeName + " " + objScripColl[0].InstrumentName + " " + objScripColl[0].Symbol + " " + objScripColl[0].Series + " " + objScripColl[0].ExpiryDate + " " + strStrikePrice + "  " + objScripColl[0].OptionType;
+            SetScripDesc(strScripDesc.Trim());
         }
         //End Getting Symbol name
         IsAllowed = CommonMethods.IsLoginAllowed(SessionManager.GetLoggedinUser.LoginAllowed, strMktSegmentId);
         //Setting the Url Buy or Sell link and contol add to its parent
-        string strNavSellURL = CommonMethods.GetNavigateUrl("Buy", strToken, strMktSegmentId, tdSELPRC1.InnerText, 4, "", SessionManager.GetLoggedinUser.LoginAllowed, "Mobile");
-        // The variable names are crossed. The URL built with "Buy" goes to the Buy link and uses
-        // the best sell price. The URL built with "Sell" goes to the Sell link and uses the best
-        // buy price.
-        string strNavBuyURL = CommonMethods.GetNavigateUrl("Sell", strToken, strMktSegmentId, tdBUYPRC1.InnerText, 4, "", SessionManager.GetLoggedinUser.LoginAllowed, "Mobile");
+        // The Buy URL carries the best sell price and the Sell URL the best buy price.
+        string strNavBuyURL = CommonMethods.GetNavigateUrl("Buy", strToken, strMktSegmentId, tdSELPRC1.InnerText, 4, "", SessionManager.GetLoggedinUser.LoginAllowed, "Mobile");
+        string strNavSellURL = CommonMethods.GetNavigateUrl("Sell", strToken, strMktSegmentId, tdBUYPRC1.InnerText, 4, "", SessionManager.GetLoggedinUser.LoginAllowed, "Mobile");
         PlaceBuyOrder.InnerText = "";
         PlaceSellOrder.InnerText = "";
-        System.Web.UI.WebControls.HyperLink lnkhyper = new System.Web.UI.WebControls.HyperLink();
-        lnkhyper.Text = "Buy";
-        lnkhyper.CssClass = "tcW";
+        System.Web.UI.WebControls.HyperLink lnkBuy = new System.Web.UI.WebControls.HyperLink();
+        lnkBuy.Text = "Buy";
+        lnkBuy.CssClass = "tcW";
         // When the segment is not allowed for this login, the link is still added but with an
         // empty URL, and the message explains why.
         if (IsAllowed)
         {
-            lnkhyper.NavigateUrl = strNavSellURL;
+            lnkBuy.NavigateUrl = strNavBuyURL;
             lblErrorTxt.Text = "";
         }
         else
         {
             lblErrorTxt.Text = "You are currently not allowed to place order in this segment";
-            lnkhyper.NavigateUrl = "";
+            lnkBuy.NavigateUrl = "";
         }
 
-        PlaceBuyOrder.Controls.Add(lnkhyper);
+        PlaceBuyOrder.Controls.Add(lnkBuy);
 
-        System.Web.UI.WebControls.HyperLink lnkhyper1 = new System.Web.UI.WebControls.HyperLink();
-        lnkhyper1.Text = "Sell";
-        lnkhyper1.CssClass = "tcW";
+        System.Web.UI.WebControls.HyperLink lnkSell = new System.Web.UI.WebControls.HyperLink();
+        lnkSell.Text = "Sell";
+        lnkSell.CssClass = "tcW";
         // A global scrip value of "1" disables both links even when the segment is allowed. The
         // Buy link has already been added to the page, so it is disabled in place.
         if (strGlobalScrip == "1")
         {
-            lnkhyper.Enabled = false;
-            lnkhyper1.Enabled = false;
+            lnkBuy.Enabled = false;
+            lnkSell.Enabled = false;
         }
         if (IsAllowed)
         {
-            lnkhyper1.NavigateUrl = strNavBuyURL;
+            lnkSell.NavigateUrl = strNavSellURL;
             lblErrorTxt.Text = "";
         }
         else
         {
             lblErrorTxt.Text = "You are currently not allowed to place order in this segment";
-            lnkhyper1.NavigateUrl = "";
+            lnkSell.NavigateUrl = "";
         }
-        PlaceSellOrder.Controls.Add(lnkhyper1);
+        PlaceSellOrder.Controls.Add(lnkSell);
         }
         catch (Exception ex)
         {
@@ -209,13 +207,13 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
         // filled and others not.
         try
         {
-            double dPecChange = 0;
+            double dPerChange = 0;
             string strPerChange = string.Empty;
-            DataSet dsBEstFiveData = CommonMethods.GetBestFiveData(strMktSegId, strToken, SessionManager.GetLoggedinUser.UserInfo.OFConString);
-            if (dsBEstFiveData.Tables[0] != null && dsBEstFiveData.Tables[0].Rows.Count > 0)
+            DataSet dsBestFiveData = CommonMethods.GetBestFiveData(strMktSegId, strToken, SessionManager.GetLoggedinUser.UserInfo.OFConString);
+            if (dsBestFiveData.Tables[0] != null && dsBestFiveData.Tables[0].Rows.Count > 0)
             {
                 #region "Calculate Percentage Change"
-                DataRow dr = dsBEstFiveData.Tables[0].Rows[0];
+                DataRow dr = dsBestFiveData.Tables[0].Rows[0];
                 string strLocator = dr["nDecimalLocator"].ToString();
                 int iMarketSegmentId = Convert.ToInt32(dr["nMarketSegmentId"].ToString());
                 // The percentage is skipped when either the close or the last traded price is
@@ -224,26 +222,26 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
                 // a close of 10000 gives +5.00.
                 if (Convert.ToDouble(dr["nClose"].ToString()) != 0 && Convert.ToDouble(dr["nLastTradedPrice"]) != 0)
                 {
-                    dPecChange = (Convert.ToDouble(dr["nLastTradedPrice"].ToString()) - Convert.ToDouble(dr["nClose"].ToString())) / Convert.ToDouble(dr["nClose"].ToString()) * 100;
+                    dPerChange = (Convert.ToDouble(dr["nLastTradedPrice"].ToString()) - Convert.ToDouble(dr["nClose"].ToString())) / Convert.ToDouble(dr["nClose"].ToString()) * 100;
                 }
                 else
                 {
-                    dPecChange = 0;
+                    dPerChange = 0;
                 }
                 // The sign is found by looking for "-" in the text. Zero and positive values get a
                 // leading "+", so no change shows as "+0.00".
-                if (dPecChange.ToString().IndexOf("-") == -1)
+                if (dPerChange.ToString().IndexOf("-") == -1)
                 {
-                    strPerChange = "+" + dPecChange.ToString("0.00");
+                    strPerChange = "+" + dPerChange.ToString("0.00");
                 }
                 else
                 {
-                    strPerChange = dPecChange.ToString("0.00");
+                    strPerChange = dPerChange.ToString("0.00");
                 }
                 tdPercentageChange.InnerText = strPerChange;
                 #endregion
 
-                #region "Binding controls Static controls with BEst Five Data"
+                #region "Binding Static controls with Best Five Data"
                 tdATP.InnerText = CommonMethods.ConvertToRe(dr["nAvgTradedPrice"].ToString(), iMarketSegmentId, strLocator);
                 tdLTP.InnerText = CommonMethods.ConvertToRe(dr["nLastTradedPrice"].ToString(), iMarketSegmentId, strLocator);
                 tdLTQ.InnerText = dr["nLastTradedQuantity"].ToString();
@@ -432,7 +430,7 @@ public partial class UserControls_BestFiveUC : FT.BaseUC
 
                 // Older result sets may lack the pTER column. An empty string is then passed on
                 // for ParseTER to handle.
-                string ter = dsBEstFiveData.Tables[0].Columns.Contains("pTER") ? Convert.ToString(dr["pTER"]) : string.Empty;
+                string ter = dsBestFiveData.Tables[0].Columns.Contains("pTER") ? Convert.ToString(dr["pTER"]) : string.Empty;
                 ter = CommonMethods.ParseTER(iMarketSegmentId, ter);
                 tdTER.InnerText = ter;
                 #endregion
